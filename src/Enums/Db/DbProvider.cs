@@ -1,0 +1,13 @@
+namespace CyneRex.InterfacesLibrary.Enums.Db
+{
+	/// <summary>
+	/// Database provider choice.
+	/// </summary>
+	public enum DbProvider
+	{
+		SqlClient,
+		MySqlClient,
+		OleDb,
+		Odbc
+	}
+}

@@ -1,0 +1,26 @@
+namespace CyneRex.InterfacesLibrary.Enums.Http
+{
+	public class HttpClientSettingsConverter
+	{
+		/// <summary>
+		/// Null, empty or unknown names give UNKNOWN instead of throwing. Because Enum.TryParse
+		/// also accepts numeric strings, "1" parses to OVERRIDE_TO_CHILKAT.
+		/// </summary>
+		public static HttpClientSettings Parse(string value)
+		{
+			if (System.Enum.TryParse<HttpClientSettings>(value, out var result))
+			{
+				return result;
+			}
+			return HttpClientSettings.UNKNOWN;
+		}
+
+		/// <summary>
+		/// Returns the enum member name, which Parse reads back.
+		/// </summary>
+		public static string ToString(HttpClientSettings value)
+		{
+			return $"{value}";
+		}
+	}
+}

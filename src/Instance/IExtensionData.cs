@@ -1,0 +1,12 @@
+namespace CyneRex.InterfacesLibrary.Instance
+{
+	/// <summary>
+	/// Name and identifier of a loaded extension.
+	/// </summary>
+	public interface IExtensionData
+	{
+		string Name { get; }
+
+		string Id { get; }
+	}
+}
