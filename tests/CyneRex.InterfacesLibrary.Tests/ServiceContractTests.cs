@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using Xunit;
