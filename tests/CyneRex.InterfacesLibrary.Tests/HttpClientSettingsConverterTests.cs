@@ -25,11 +25,12 @@ namespace CyneRex.InterfacesLibrary.Tests
 		}
 
 		[Fact]
-		public void ParseGivesUnknownForNullEmptyOrAnUnknownName()
+		public void ParseGivesUnknownForNullEmptyOrAnUnknownNameOrNumber()
 		{
 			Assert.Equal(HttpClientSettings.UNKNOWN, HttpClientSettingsConverter.Parse(null));
 			Assert.Equal(HttpClientSettings.UNKNOWN, HttpClientSettingsConverter.Parse(""));
 			Assert.Equal(HttpClientSettings.UNKNOWN, HttpClientSettingsConverter.Parse("NO_SUCH_CLIENT"));
+			Assert.Equal(HttpClientSettings.UNKNOWN, HttpClientSettingsConverter.Parse("99"));
 		}
 	}
 }

@@ -4,11 +4,12 @@ namespace CyneRex.InterfacesLibrary.Enums.Http
 	{
 		/// <summary>
 		/// Null, empty or unknown names give UNKNOWN instead of throwing. Because Enum.TryParse
-		/// also accepts numeric strings, "1" parses to OVERRIDE_TO_CHILKAT.
+		/// also accepts numeric strings, "1" parses to OVERRIDE_TO_CHILKAT; a number that names no
+		/// member, such as "99", gives UNKNOWN too.
 		/// </summary>
 		public static HttpClientSettings Parse(string value)
 		{
-			if (System.Enum.TryParse<HttpClientSettings>(value, out var result))
+			if (System.Enum.TryParse<HttpClientSettings>(value, out var result) && System.Enum.IsDefined(typeof(HttpClientSettings), result))
 			{
 				return result;
 			}
