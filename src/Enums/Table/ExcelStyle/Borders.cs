@@ -16,10 +16,10 @@ namespace CyneRex.InterfacesLibrary.Enums.Table.ExcelStyle
 		Right = 8,
 		DiagonalUp = 0x10,
 		DiagonalDown = 0x20,
-		Horizontal = 3,
-		Vertical = 0xC,
-		Diagonal = 0x30,
-		Outside = 0xF,
-		All = 0x3F
+		Horizontal = Top | Bottom,
+		Vertical = Left | Right,
+		Diagonal = DiagonalUp | DiagonalDown,
+		Outside = Horizontal | Vertical,
+		All = Outside | Diagonal
 	}
 }
