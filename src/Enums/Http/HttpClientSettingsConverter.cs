@@ -21,7 +21,7 @@ namespace CyneRex.InterfacesLibrary.Enums.Http
 		/// </summary>
 		public static string ToString(HttpClientSettings value)
 		{
-			return $"{value}";
+			return value.ToString();
 		}
 	}
 }
